@@ -10,7 +10,7 @@ namespace Game
     public class GameMapUIRoleRankButton : CocoUINormalButton
     {
         [SerializeField,Header("Role")]
-        UnityEngine.UI.Image m_AvatarImage;
+        Image m_AvatarImage;
 
         [SerializeField]
         Text m_RankText;
